@@ -1,0 +1,36 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class pojawienieTeksty : MonoBehaviour
+{
+    public Text textBox;
+
+    public GameObject audiosource;
+
+    public float delay;
+    public string goatText;
+
+    void OnEnable()
+    {
+        audiosource = GameObject.Find("typingSource");
+        textBox = GetComponent<Text>();
+        StartCoroutine(AnimateText());
+    }
+
+    IEnumerator AnimateText()
+    {
+        textBox.text = string.Empty;
+        yield return new WaitForSeconds(delay);
+        int i = 0;
+        while (i < goatText.Length + 1)
+        {
+            audiosource.GetComponent<dzwiekPisania>().typing = true;
+            textBox.text = goatText.Substring(0, i);
+            yield return new WaitForSeconds(Random.Range(0.05f, 0.1f));
+            i++;
+        }
+        audiosource.GetComponent<dzwiekPisania>().typing = false;
+    }
+}
