@@ -19,6 +19,6 @@ public class inputagent : MonoBehaviour
     }
     public void Wprowadz()
     {
-        gameObject.GetComponent<pojawienieTeksty>().goatText = "agencie " + txt.text;
+        gameObject.GetComponent<pojawienieTeksty>().fullText = "agencie " + txt.text;
     }
 }

@@ -10,7 +10,7 @@ public class pojawienieTeksty : MonoBehaviour
     public GameObject audiosource;
 
     public float delay;
-    public string goatText;
+    public string fullText;
 
     void OnEnable()
     {
@@ -24,10 +24,10 @@ public class pojawienieTeksty : MonoBehaviour
         textBox.text = string.Empty;
         yield return new WaitForSeconds(delay);
         int i = 0;
-        while (i < goatText.Length + 1)
+        while (i < fullText.Length + 1)
         {
             audiosource.GetComponent<dzwiekPisania>().typing = true;
-            textBox.text = goatText.Substring(0, i);
+            textBox.text = fullText.Substring(0, i);
             yield return new WaitForSeconds(Random.Range(0.05f, 0.1f));
             i++;
         }
